@@ -1,0 +1,14 @@
+using System.Collections;
+using System.Windows.Forms;
+using iMatrixApp.DataSets;
+
+namespace iMatrixApp 
+{
+   class SharedTable
+   {   
+      /// <summary>
+      /// A single static table shared by the whole process; it is null until some code assigns it.
+      /// </summary>
+      internal static Hashtable Entries;   
+   }
+}
