@@ -5,7 +5,6 @@ using System.Data;
 using System.IO;
 using iMatrixApp.Classes;
 using iMatrixApp.DataSets;
-using iMatrixApp.Reports;
 
 namespace iMatrixApp
 {
@@ -261,6 +260,9 @@ namespace iMatrixApp
             try
             {
                 cImp.GetSymbiantMasterData(ref dsSymbiantMasterData1);
+                // Rows that arrive after the blank first entry can leave the profession list with
+                // no selection, so it starts at that entry, as a reset does.
+                DdlSymbProf.SelectedIndex = 0;
             }
             catch (Exception ex)
             {

@@ -15,6 +15,9 @@ namespace iMatrixApp {
         /// </summary>
         private void BuildConfig() {
             try {
+                // The setup steps read the slot panels' Visible, which is false on a tab that is
+                // not selected, so File > Build from another tab shows the slots first.
+                this.Tabs.SelectedTab = this.TabImplants;
                 ResetShoppingList();
                 ResetRequirementsAndAnalysisLists();
 

@@ -96,14 +96,15 @@ namespace iMatrixApp
 		private void GetImpConfigAbilityReq(int inImpID, ref Label inImpLbl)
 		{
 			iMatrixApp.Classes.Implant objImp = new iMatrixApp.Classes.Implant();
-			// Select returns an empty array when the implant has no config row, so drConfig[0]
-			// throws.
+			// Select returns an empty array when the implant has no config row (its implant panel
+			// is not visible), and the label is then left as it is.
 			try
 			{
 				// get the config row 
 				DataRow[] drConfig = dsConfiguration1.Tables["CurrentImplantConfig"].Select("ImplantID = " + inImpID);
 				// now set the label....
-				inImpLbl.Text = objImp.GetImpConfigAbilityReq(drConfig[0], ref dsImplantMatrix1);
+				if (drConfig.Length > 0)
+					inImpLbl.Text = objImp.GetImpConfigAbilityReq(drConfig[0], ref dsImplantMatrix1);
 
 			}
 			catch (Exception ex) 

@@ -764,6 +764,666 @@ namespace iMatrixApp
 				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
+
+		private void DdlRArmFaded_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(11, ref LblRArmAbility);
+				SetDropDownColor(ref DdlRArmFaded);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		#endregion
+
+		#region Chest Events
+
+		private void DdlChestShining_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(4, ref LblChestAbility);
+				SetDropDownColor(ref DdlChestShining);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlChestBright_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(4, ref LblChestAbility);
+				SetDropDownColor(ref DdlChestBright);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlChestFaded_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(4, ref LblChestAbility);
+				SetDropDownColor(ref DdlChestFaded);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		#endregion
+
+		#region LArm Events
+
+		private void DdlLArmShining_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(8, ref LblLArmAbility);
+				SetDropDownColor(ref DdlLArmShining);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLArmBright_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(8, ref LblLArmAbility);
+				SetDropDownColor(ref DdlLArmBright);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLArmFaded_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(8, ref LblLArmAbility);
+				SetDropDownColor(ref DdlLArmFaded);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		#endregion
+
+		#region RWrist Events
+
+		private void DdlRWristShining_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(12, ref LblRWristAbility);
+				SetDropDownColor(ref DdlRWristShining);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlRWristBright_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(12, ref LblRWristAbility);
+				SetDropDownColor(ref DdlRWristBright);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlRWristFaded_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(12, ref LblRWristAbility);
+				SetDropDownColor(ref DdlRWristFaded);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		#endregion
+
+		#region Waist Events
+
+		private void DdlWaistShining_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(5, ref LblWaistAbility);
+				SetDropDownColor(ref DdlWaistShining);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlWaistBright_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(5, ref LblWaistAbility);
+				SetDropDownColor(ref DdlWaistBright);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlWaistFaded_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(5, ref LblWaistAbility);
+				SetDropDownColor(ref DdlWaistFaded);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		#endregion
+
+		#region LWrist Events
+
+		private void DdlLWristShining_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(9, ref LblLWristAbility);
+				SetDropDownColor(ref DdlLWristShining);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLWristBright_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(9, ref LblLWristAbility);
+				SetDropDownColor(ref DdlLWristBright);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLWristFaded_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(9, ref LblLWristAbility);
+				SetDropDownColor(ref DdlLWristFaded);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		#endregion
+
+		#region RHand Events
+
+		private void DdlRHandShining_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(13, ref LblRHandAbility);
+				SetDropDownColor(ref DdlRHandShining);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlRHandBright_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(13, ref LblRHandAbility);
+				SetDropDownColor(ref DdlRHandBright);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlRHandFaded_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(13, ref LblRHandAbility);
+				SetDropDownColor(ref DdlRHandFaded);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		#endregion
+
+		#region Leg Events
+
+		private void DdlLegShining_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(6, ref LblLegAbility);
+				SetDropDownColor(ref DdlLegShining);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLegBright_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(6, ref LblLegAbility);
+				SetDropDownColor(ref DdlLegBright);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLegFaded_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(6, ref LblLegAbility);
+				SetDropDownColor(ref DdlLegFaded);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		#endregion
+
+		#region LHand Events
+
+		private void DdlLHandShining_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(10, ref LblLHandAbility);
+				SetDropDownColor(ref DdlLHandShining);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLHandBright_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(10, ref LblLHandAbility);
+				SetDropDownColor(ref DdlLHandBright);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLHandFaded_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(10, ref LblLHandAbility);
+				SetDropDownColor(ref DdlLHandFaded);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		#endregion
+
+		#region Feet Events
+
+		private void DdlFeetShining_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(7, ref LblFeetAbility);
+				SetDropDownColor(ref DdlFeetShining);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlFeetBright_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(7, ref LblFeetAbility);
+				SetDropDownColor(ref DdlFeetBright);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlFeetFaded_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(7, ref LblFeetAbility);
+				SetDropDownColor(ref DdlFeetFaded);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+		#endregion
+
+		#region QL Events
+
+		/// <summary>
+		/// A slot's QL changes what Build computes, so it recomputes that slot as its cluster
+		/// lists do.
+		/// </summary>
+		private void DdlEyeQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(1, ref LblEyeAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlHeadQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(2, ref LblHeadAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlEarQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(3, ref LblEarAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlRArmQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(11, ref LblRArmAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlChestQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(4, ref LblChestAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLArmQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(8, ref LblLArmAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlRWristQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(12, ref LblRWristAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlWaistQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(5, ref LblWaistAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLWristQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(9, ref LblLWristAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlRHandQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(13, ref LblRHandAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLegQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(6, ref LblLegAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlLHandQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(10, ref LblLHandAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void DdlFeetQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				UpdateConfigDetail(7, ref LblFeetAbility);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		/// <summary>
+		/// ChkUnivQL_CheckedChanged selects an index here in place of calling SetUnivQL itself.
+		/// </summary>
+		private void DdlUnivQL_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if(ChkUnivQL.Checked.Equals(true))
+			{
+				SetUnivQL();
+			}
+		}
+		#endregion
+
+		#region Switch Events
+
+		private void BtnEyeSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlEyeImp, ref PnlEyeSymb, ref BtnEyeSwitch);
+		}
+
+		private void BtnHeadSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlHeadImp, ref PnlHeadSymb, ref BtnHeadSwitch);
+		}
+
+		private void BtnEarSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlEarImp, ref PnlEarSymb, ref BtnEarSwitch);
+		}
+
+		private void BtnRArmSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlRArmImp, ref PnlRArmSymb, ref BtnRArmSwitch);
+		}
+
+		private void BtnChestSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlChestImp, ref PnlChestSymb, ref BtnChestSwitch);
+		}
+
+		private void BtnLArmSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlLArmImp, ref PnlLArmSymb, ref BtnLArmSwitch);
+		}
+
+		private void BtnRWristSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlRWristImp, ref PnlRWristSymb, ref BtnRWristSwitch);
+		}
+
+		private void BtnWaistSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlWaistImp, ref PnlWaistSymb, ref BtnWaistSwitch);
+		}
+
+		private void BtnLWristSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlLWristImp, ref PnlLWristSymb, ref BtnLWristSwitch);
+		}
+
+		private void BtnRHandSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlRHandImp, ref PnlRHandSymb, ref BtnRHandSwitch);
+		}
+
+		private void BtnLegSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlLegImp, ref PnlLegSymb, ref BtnLegSwitch);
+		}
+
+		private void BtnLHandSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlLHandImp, ref PnlLHandSymb, ref BtnLHandSwitch);
+		}
+
+		private void BtnFeetSwitch_Click(object sender, System.EventArgs e)
+		{
+			SwitchLocationMode(ref PnlFeetImp, ref PnlFeetSymb, ref BtnFeetSwitch);
+		}
+
+		/// <summary>
+		/// Switches one location between implant and symbiant mode, as BtnAllSymb_Click and
+		/// BtnAllImp_Click do for all of them; the button's text tells the current mode.
+		/// </summary>
+		private void SwitchLocationMode(ref Panel inImpPanel, ref Panel inSymbPanel, ref Button inButton)
+		{
+			if(inButton.Text.Equals("S"))
+			{
+				inImpPanel.Visible = true;
+				inSymbPanel.Visible = false;
+				inButton.Text = "I";
+				inButton.BackColor = System.Drawing.Color.DeepSkyBlue;
+			}
+			else if(DdlSymbProf.SelectedIndex.Equals(0))
+			{
+				MessageBox.Show("Before switching to symbiant mode you MUST select a profession filter" +
+					" for the symbiants.", "Warning!",MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
+			else
+			{
+				inImpPanel.Visible = false;
+				inSymbPanel.Visible = true;
+				inButton.Text = "S";
+				inButton.BackColor = System.Drawing.Color.DarkSeaGreen;
+			}
+		}
 		#endregion
 
 		#endregion

@@ -1,0 +1,73 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace iMatrixApp.Tests
+{
+	/// <summary>
+	/// The main form, created and shown once for the whole test run (its splash is static and
+	/// InitializeApplication can run only once), with reflection onto its private parts.
+	/// </summary>
+	public static class TheForm
+	{
+		private static iMatrix form;
+
+		public static iMatrix Form
+		{
+			get
+			{
+				if (form == null)
+				{
+					// DataBroker opens Data.mdb in the current directory, as the start command does.
+					Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+					form = new iMatrix();
+					form.Show();
+					Application.DoEvents();
+				}
+				return form;
+			}
+		}
+
+		public static T Get<T>(string inName)
+		{
+			return (T)typeof(iMatrix).GetField(inName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+		}
+
+		public static object Call(string inName, params object[] inArgs)
+		{
+			try
+			{
+				return typeof(iMatrix).GetMethod(inName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(Form, inArgs);
+			}
+			catch (TargetInvocationException ex)
+			{
+				throw ex.InnerException;
+			}
+		}
+
+		/// <summary>
+		/// Picks an entry as a user's click does, through the list's SelectedIndex.
+		/// </summary>
+		public static void Pick(string inList, string inEntry)
+		{
+			ComboBox list = Get<ComboBox>(inList);
+			int index = list.FindStringExact(inEntry);
+			Assert.True(index >= 0, inEntry + " is not in " + inList);
+			list.SelectedIndex = index;
+			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// File > New, so each test starts from an empty plan on the Configuration tab.
+		/// </summary>
+		public static void New()
+		{
+			Call("ItemNew_Click", null, EventArgs.Empty);
+			Application.DoEvents();
+		}
+	}
+}
