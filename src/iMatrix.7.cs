@@ -223,15 +223,15 @@ namespace iMatrixApp {
                     // unchanged. The QL is still set above.
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            // The ClusterID is set as a string, so it must match the dropdown's
-                            // value member to be selected.
-                            this.DdlEyeShining.SelectedValue = dr["ClusterID"].ToString();
+                            // The ClusterID is set as the Int32 the dropdown's value member holds;
+                            // a value of another type selects nothing.
+                            this.DdlEyeShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlEyeBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlEyeBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlEyeFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlEyeFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -241,13 +241,13 @@ namespace iMatrixApp {
                     this.DdlHeadQL.SelectedIndex = this.DdlHeadQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlHeadShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlHeadShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlHeadBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlHeadBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlHeadFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlHeadFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -257,13 +257,13 @@ namespace iMatrixApp {
                     this.DdlEarQL.SelectedIndex = this.DdlEarQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlEarShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlEarShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlEarBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlEarBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlEarFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlEarFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -273,13 +273,13 @@ namespace iMatrixApp {
                     this.DdlRArmQL.SelectedIndex = this.DdlRArmQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlRArmShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlRArmShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlRArmBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlRArmBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlRArmFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlRArmFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -289,13 +289,13 @@ namespace iMatrixApp {
                     this.DdlChestQL.SelectedIndex = this.DdlChestQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlChestShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlChestShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlChestBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlChestBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlChestFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlChestFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -305,13 +305,13 @@ namespace iMatrixApp {
                     this.DdlLArmQL.SelectedIndex = this.DdlLArmQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlLArmShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLArmShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlLArmBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLArmBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlLArmFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLArmFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -321,13 +321,13 @@ namespace iMatrixApp {
                     this.DdlRWristQL.SelectedIndex = this.DdlRWristQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlRWristShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlRWristShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlRWristBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlRWristBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlRWristFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlRWristFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -337,13 +337,13 @@ namespace iMatrixApp {
                     this.DdlWaistQL.SelectedIndex = this.DdlWaistQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlWaistShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlWaistShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlWaistBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlWaistBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlWaistFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlWaistFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -353,13 +353,13 @@ namespace iMatrixApp {
                     this.DdlLWristQL.SelectedIndex = this.DdlLWristQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlLWristShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLWristShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlLWristBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLWristBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlLWristFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLWristFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -369,13 +369,13 @@ namespace iMatrixApp {
                     this.DdlRHandQL.SelectedIndex = this.DdlRHandQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlRHandShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlRHandShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlRHandBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlRHandBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlRHandFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlRHandFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -385,13 +385,13 @@ namespace iMatrixApp {
                     this.DdlLegQL.SelectedIndex = this.DdlLegQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlLegShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLegShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlLegBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLegBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlLegFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLegFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -401,13 +401,13 @@ namespace iMatrixApp {
                     this.DdlLHandQL.SelectedIndex = this.DdlLHandQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlLHandShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLHandShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlLHandBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLHandBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlLHandFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlLHandFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }
@@ -417,13 +417,13 @@ namespace iMatrixApp {
                     this.DdlFeetQL.SelectedIndex = this.DdlFeetQL.Items.IndexOf(dr["QL"]);
                     switch (dr["SlotType"].ToString()) {
                         case "Shining":
-                            this.DdlFeetShining.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlFeetShining.SelectedValue = dr["ClusterID"];
                             break;
                         case "Bright":
-                            this.DdlFeetBright.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlFeetBright.SelectedValue = dr["ClusterID"];
                             break;
                         case "Faded":
-                            this.DdlFeetFaded.SelectedValue = dr["ClusterID"].ToString();
+                            this.DdlFeetFaded.SelectedValue = dr["ClusterID"];
                             break;
                     }
                 }

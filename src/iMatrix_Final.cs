@@ -145,7 +145,7 @@ namespace iMatrixApp
 				{
 					PnlEyeImp.Visible = false;
 					PnlEyeSymb.Visible = true;
-					DdlEyeSymb.SelectedValue = sr["ID"].ToString();
+					DdlEyeSymb.SelectedValue = sr["ID"];
 					BtnEyeSwitch.Text = "S";
 					BtnEyeSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -153,7 +153,7 @@ namespace iMatrixApp
 				{
 					PnlHeadImp.Visible = false;
 					PnlHeadSymb.Visible = true;
-					DdlHeadSymb.SelectedValue = sr["ID"].ToString();
+					DdlHeadSymb.SelectedValue = sr["ID"];
 					BtnHeadSwitch.Text = "S";
 					BtnHeadSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -161,7 +161,7 @@ namespace iMatrixApp
 				{
 					PnlEarImp.Visible = false;
 					PnlEarSymb.Visible = true;
-					DdlEarSymb.SelectedValue = sr["ID"].ToString();
+					DdlEarSymb.SelectedValue = sr["ID"];
 					BtnEarSwitch.Text = "S";
 					BtnEarSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -169,7 +169,7 @@ namespace iMatrixApp
 				{
 					PnlRArmImp.Visible = false;
 					PnlRArmSymb.Visible = true;
-					DdlRArmSymb.SelectedValue = sr["ID"].ToString();
+					DdlRArmSymb.SelectedValue = sr["ID"];
 					BtnRArmSwitch.Text = "S";
 					BtnRArmSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -177,7 +177,7 @@ namespace iMatrixApp
 				{
 					PnlChestImp.Visible = false;
 					PnlChestSymb.Visible = true;
-					DdlChestSymb.SelectedValue = sr["ID"].ToString();
+					DdlChestSymb.SelectedValue = sr["ID"];
 					BtnChestSwitch.Text = "S";
 					BtnChestSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -185,7 +185,7 @@ namespace iMatrixApp
 				{
 					PnlLArmImp.Visible = false;
 					PnlLArmSymb.Visible = true;
-					DdlLArmSymb.SelectedValue = sr["ID"].ToString();
+					DdlLArmSymb.SelectedValue = sr["ID"];
 					BtnLArmSwitch.Text = "S";
 					BtnLArmSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -193,7 +193,7 @@ namespace iMatrixApp
 				{
 					PnlRWristImp.Visible = false;
 					PnlRWristSymb.Visible = true;
-					DdlRWristSymb.SelectedValue = sr["ID"].ToString();
+					DdlRWristSymb.SelectedValue = sr["ID"];
 					BtnRWristSwitch.Text = "S";
 					BtnRWristSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -201,7 +201,7 @@ namespace iMatrixApp
 				{
 					PnlWaistImp.Visible = false;
 					PnlWaistSymb.Visible = true;
-					DdlWaistSymb.SelectedValue = sr["ID"].ToString();
+					DdlWaistSymb.SelectedValue = sr["ID"];
 					BtnWaistSwitch.Text = "S";
 					BtnWaistSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -209,7 +209,7 @@ namespace iMatrixApp
 				{
 					PnlLWristImp.Visible = false;
 					PnlLWristSymb.Visible = true;
-					DdlLWristSymb.SelectedValue = sr["ID"].ToString();
+					DdlLWristSymb.SelectedValue = sr["ID"];
 					BtnLWristSwitch.Text = "S";
 					BtnLWristSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -217,7 +217,7 @@ namespace iMatrixApp
 				{
 					PnlRHandImp.Visible = false;
 					PnlRHandSymb.Visible = true;
-					DdlRHandSymb.SelectedValue = sr["ID"].ToString();
+					DdlRHandSymb.SelectedValue = sr["ID"];
 					BtnRHandSwitch.Text = "S";
 					BtnRHandSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -225,7 +225,7 @@ namespace iMatrixApp
 				{
 					PnlLegImp.Visible = false;
 					PnlLegSymb.Visible = true;
-					DdlLegSymb.SelectedValue = sr["ID"].ToString();
+					DdlLegSymb.SelectedValue = sr["ID"];
 					BtnLegSwitch.Text = "S";
 					BtnLegSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -233,7 +233,7 @@ namespace iMatrixApp
 				{
 					PnlLHandImp.Visible = false;
 					PnlLHandSymb.Visible = true;
-					DdlLHandSymb.SelectedValue = sr["ID"].ToString();
+					DdlLHandSymb.SelectedValue = sr["ID"];
 					BtnLHandSwitch.Text = "S";
 					BtnLHandSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
@@ -241,7 +241,7 @@ namespace iMatrixApp
 				{
 					PnlFeetImp.Visible = false;
 					PnlFeetSymb.Visible = true;
-					DdlFeetSymb.SelectedValue = sr["ID"].ToString();
+					DdlFeetSymb.SelectedValue = sr["ID"];
 					BtnFeetSwitch.Text = "S";
 					BtnFeetSwitch.BackColor = System.Drawing.Color.DarkSeaGreen;
 				}
