@@ -200,10 +200,10 @@ namespace iMatrixApp
 			recText.Width = iRecWidth;
 			gPage.FillRectangle(_BrushDark,recText.X,recText.Y,iRecWidth,_printFontBold.GetHeight(gPage));
 			gPage.DrawRectangle(_pen,recText.X,recText.Y,iRecWidth,_printFontBold.GetHeight(gPage));
-			gPage.DrawString("iMatrix by Zalnofen Software (www.zalnofen.example) - " + _appVerNumber  + " - Printed on: " + DateTime.Today.ToShortDateString(),
+			DrawPageString(gPage, "iMatrix by Zalnofen Software (www.zalnofen.example) - " + _appVerNumber  + " - Printed on: " + DateTime.Today.ToShortDateString(),
 				_printFontBold , System.Drawing.Brushes.White, recText, new StringFormat());
 			recText.Y +=  _printFontBold.GetHeight(gPage) + .05F;
-			gPage.DrawString("Shopping List for " + _myFileName, _printFontCap , System.Drawing.Brushes.Black, recText, format);
+			DrawPageString(gPage, "Shopping List for " + _myFileName, _printFontCap , System.Drawing.Brushes.Black, recText, format);
 			recText.Y +=   _printFontCap.GetHeight(gPage);
 			recText.Y +=  _printFontHdr.GetHeight(gPage) + .05f;
 			// Remembers the top of the two-column area, so the effects column can start level with
@@ -212,7 +212,7 @@ namespace iMatrixApp
 			if ((DvClusterShopList.Table.Rows.Count) > 0)
 			{	// we have cluster; add caption bar
 				gPage.FillRectangle(_BrushDark,recText.X,recText.Y,3.0f,_printFontHdr.GetHeight(gPage));
-				gPage.DrawString("Implants (QL)", _printFontHdr , System.Drawing.Brushes.White, recText, new StringFormat());
+				DrawPageString(gPage, "Implants (QL)", _printFontHdr , System.Drawing.Brushes.White, recText, new StringFormat());
 				gPage.DrawRectangle(_pen,recText.X,recText.Y,(float)(iRecWidth - 3.50f),_printFontHdr.GetHeight(gPage));
 				recText.Y +=  _printFontHdr.GetHeight(gPage) + _printFontHdr.GetHeight(gPage) * .1f;
 				bOdd = true;
@@ -234,7 +234,7 @@ namespace iMatrixApp
 						}
 						else
 							bOdd = true;
-						gPage.DrawString(shopRows["Implant"].ToString() + " (" + shopRows["QL"].ToString() + ")", _printTitleFont , System.Drawing.Brushes.Black, recText, new StringFormat ());
+						DrawPageString(gPage, shopRows["Implant"].ToString() + " (" + shopRows["QL"].ToString() + ")", _printTitleFont , System.Drawing.Brushes.Black, recText, new StringFormat ());
 						recText.Y +=  _printTitleFont.GetHeight(gPage) + _printTitleFont.GetHeight(gPage) * .1f;
 					}
 				}
@@ -250,14 +250,14 @@ namespace iMatrixApp
 						sCurCaption = sDataCaption;
 						recText.Y +=  _printFontHdr.GetHeight(gPage) + .05f;
 						gPage.FillRectangle(_BrushDark,recText.X,recText.Y,3.00f,_printFontHdr.GetHeight(gPage));
-						gPage.DrawString(shopRows["SlotType"].ToString() + " Clusters (Minimum QL)", _printFontHdr , System.Drawing.Brushes.White, recText, new StringFormat ());
+						DrawPageString(gPage, shopRows["SlotType"].ToString() + " Clusters (Minimum QL)", _printFontHdr , System.Drawing.Brushes.White, recText, new StringFormat ());
 						gPage.DrawRectangle(_pen,recText.X,recText.Y,(float)3.00,_printFontHdr.GetHeight(gPage));
 						recText.Y +=  _printFontHdr.GetHeight(gPage) + _printFontHdr.GetHeight(gPage) * .1f;
 						gPage.FillRectangle(_BrushLight,recText.X,recText.Y,3.00f,_printTitleFont.GetHeight(gPage) + .001f);
 						// The first row under each group header is always shaded, so striping
 						// restarts with every group.
 						bOdd = false;
-						gPage.DrawString(shopRows["LongName"] + " (" + shopRows["ClusterMinQL"] + ")", _printTitleFont , System.Drawing.Brushes.Black, recText);
+						DrawPageString(gPage, shopRows["LongName"] + " (" + shopRows["ClusterMinQL"] + ")", _printTitleFont , System.Drawing.Brushes.Black, recText);
 						recText.Y +=  _printTitleFont.GetHeight(gPage) + _printTitleFont.GetHeight(gPage) * .1f;
 					}
 					else
@@ -269,7 +269,7 @@ namespace iMatrixApp
                         }
                         else
                             bOdd = true;
-						gPage.DrawString(shopRows["LongName"] + " (" + shopRows["ClusterMinQL"] + ")", _printTitleFont , System.Drawing.Brushes.Black, recText);
+						DrawPageString(gPage, shopRows["LongName"] + " (" + shopRows["ClusterMinQL"] + ")", _printTitleFont , System.Drawing.Brushes.Black, recText);
 						recText.Y +=  _printTitleFont.GetHeight(gPage) + _printTitleFont.GetHeight(gPage) * .1f;
 					}
 				}
@@ -280,7 +280,7 @@ namespace iMatrixApp
 			{	// add symbiant listing
 				recText.Y +=  _printFontHdr.GetHeight(gPage) + .05f;
 				gPage.FillRectangle(_BrushDark,recText.X,recText.Y,3.0f,_printFontHdr.GetHeight(gPage));
-				gPage.DrawString("Symbiants (QL)", _printFontHdr , System.Drawing.Brushes.White, recText, new StringFormat());
+				DrawPageString(gPage, "Symbiants (QL)", _printFontHdr , System.Drawing.Brushes.White, recText, new StringFormat());
 				gPage.DrawRectangle(_pen,recText.X,recText.Y,(float)(iRecWidth - 3.50f),_printFontHdr.GetHeight(gPage));
 				recText.Y +=  _printFontHdr.GetHeight(gPage) + _printFontHdr.GetHeight(gPage) * .1f;
 				bOdd = true;
@@ -293,7 +293,7 @@ namespace iMatrixApp
 					}
 					else
 						bOdd = true;
-					gPage.DrawString(shopRows["Name"].ToString(), _printTitleFont , System.Drawing.Brushes.Black, recText);
+					DrawPageString(gPage, shopRows["Name"].ToString(), _printTitleFont , System.Drawing.Brushes.Black, recText);
 					recText.Y +=  _printTitleFont.GetHeight(gPage) + _printTitleFont.GetHeight(gPage) * .1f;
 				}
 			}
@@ -302,7 +302,7 @@ namespace iMatrixApp
 			recText.X = iLeftMargin + 3.5f;	// re-set
 			recText.Y = (float)_CaptionLineY;
 			gPage.FillRectangle(_BrushDark , recText.X, recText.Y , 3.00f, _printFontHdr.GetHeight(gPage) + .001f);
-			gPage.DrawString("Effects & Skill Bonuses (Amount)", _printFontHdr , System.Drawing.Brushes.White , recText , new StringFormat());
+			DrawPageString(gPage, "Effects & Skill Bonuses (Amount)", _printFontHdr , System.Drawing.Brushes.White , recText , new StringFormat());
 			gPage.DrawRectangle(_pen,recText.X,recText.Y,(float)(iRecWidth - 3.50f),_printFontHdr.GetHeight(gPage));
 			recText.Y +=  _printFontHdr.GetHeight(gPage) + _printFontHdr.GetHeight(gPage) * .1f;
 			bOdd = true;
@@ -315,7 +315,7 @@ namespace iMatrixApp
 				}
 				else
 					bOdd = true;
-				gPage.DrawString(shopRows["Name"] + " (" + shopRows["Amount"] + ")", _printFontReg , System.Drawing.Brushes.Black, recText);
+				DrawPageString(gPage, shopRows["Name"] + " (" + shopRows["Amount"] + ")", _printFontReg , System.Drawing.Brushes.Black, recText);
 				// Effect rows use half the spacing of the other lists (.05 instead of .1 of the
 				// font height).
 				recText.Y +=  _printFontReg.GetHeight(gPage) + _printFontReg.GetHeight(gPage) * .05f;
@@ -324,6 +324,17 @@ namespace iMatrixApp
 			// The report is always a single page; rows that run past the bottom are not carried
 			// onto a further page.
 			e.HasMorePages = false;
+		}
+		/// <summary>
+		/// Draws a string laid out in the page's inches. The text is drawn in device pixels, since
+		/// Mono's GDI+ places text by device units whatever the PageUnit.
+		/// </summary>
+		private void DrawPageString(Graphics inPage, string inText, Font inFont, Brush inBrush, RectangleF inRect, StringFormat inFormat = null)
+		{
+			float dpiX = inPage.DpiX, dpiY = inPage.DpiY;
+			inPage.PageUnit = GraphicsUnit.Pixel;
+			inPage.DrawString(inText, inFont, inBrush, new RectangleF(inRect.X * dpiX, inRect.Y * dpiY, inRect.Width * dpiX, inRect.Height * dpiY), inFormat);
+			inPage.PageUnit = GraphicsUnit.Inch;
 		}
 		private void DisplayPrintPreview()
 		{

@@ -8,8 +8,6 @@ namespace iMatrixApp.Tests
 {
 	public class MainFormTests
 	{
-		private static readonly string[] Locations = { "Eye", "Head", "Ear", "RArm", "Chest", "LArm", "RWrist", "Waist", "LWrist", "RHand", "Leg", "LHand", "Feet" };
-
 		public MainFormTests()
 		{
 			TheForm.New();
@@ -19,7 +17,7 @@ namespace iMatrixApp.Tests
 		public void CreatingTheFormLoadsEveryList()
 		{
 			Assert.Equal("iMatrix [2.1.6] Untitled", TheForm.Form.Text);
-			foreach (string location in Locations)
+			foreach (string location in TheForm.Locations)
 			{
 				foreach (string slot in new string[] { "Shining", "Bright", "Faded" })
 				{
@@ -28,10 +26,9 @@ namespace iMatrixApp.Tests
 					Assert.Equal("- Empty -", list.Text);
 					Assert.True(list.Items.Count > 3, location + slot);
 				}
-				ComboBox ql = TheForm.Get<ComboBox>("Ddl" + location + "QL");
-				Assert.Equal(300, ql.Items.Count);
-				Assert.Equal(1, ql.SelectedItem);
+				Assert.Equal(300, TheForm.Get<ComboBox>("Ddl" + location + "QL").Items.Count);
 			}
+			Assert.Equal("1 1 1 1 1 1 1 1 1 1 1 1 1 ", TheForm.StartQLs);
 			ComboBox profession = TheForm.Get<ComboBox>("DdlSymbProf");
 			Assert.Equal(0, profession.SelectedIndex);
 			Assert.Equal("", profession.Text);

@@ -16,6 +16,13 @@ namespace iMatrixApp.Tests
 	{
 		private static iMatrix form;
 
+		public static readonly string[] Locations = { "Eye", "Head", "Ear", "RArm", "Chest", "LArm", "RWrist", "Waist", "LWrist", "RHand", "Leg", "LHand", "Feet" };
+
+		/// <summary>
+		/// The 13 slot QL lists' selections as the form started (File > New leaves them).
+		/// </summary>
+		public static string StartQLs = "";
+
 		public static iMatrix Form
 		{
 			get
@@ -27,6 +34,10 @@ namespace iMatrixApp.Tests
 					form = new iMatrix();
 					form.Show();
 					Application.DoEvents();
+					foreach (string location in Locations)
+					{
+						StartQLs += Get<ComboBox>("Ddl" + location + "QL").SelectedItem + " ";
+					}
 				}
 				return form;
 			}
