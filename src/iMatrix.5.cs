@@ -28,9 +28,11 @@ namespace iMatrixApp
             // set data broker utility property for data location
             DataBroker.DbDataDirectory = Directory.GetCurrentDirectory();
             mySS.lblStatus.Text = "[" + _appVerNumber +"] Initializing Nanobot Interface...";
-            // Refresh forces a repaint, because the Sleep calls keep the UI thread busy and the
-            // label would not update otherwise.
+            // Refresh asks for a repaint and DoEvents handles it: the Sleep calls keep the UI
+            // thread busy and nothing pumps the splash's messages yet, so the label would not
+            // paint otherwise.
             mySS.Refresh();            
+            Application.DoEvents();
             System.Threading.Thread.Sleep(200);
             mySS.progressBar1.Value = 10;
             System.Threading.Thread.Sleep(200);
@@ -51,6 +53,7 @@ namespace iMatrixApp
             SetupEffectTypes();
             mySS.lblStatus.Text = "[" + _appVerNumber + "] Extrapolating Notum-Infused Biochambers...";
             mySS.Refresh();
+            Application.DoEvents();
             System.Threading.Thread.Sleep(200);
             SetupImplantMatrix();
             mySS.progressBar1.Value = 60;
@@ -60,6 +63,7 @@ namespace iMatrixApp
             System.Threading.Thread.Sleep(600);
             mySS.lblStatus.Text = "[" + _appVerNumber + "] Activating Meta-Cloning Sequenced Algorithm...";
             mySS.Refresh();
+            Application.DoEvents();
             System.Threading.Thread.Sleep(200);
             mySS.progressBar1.Value = 80;
             System.Threading.Thread.Sleep(200);
