@@ -474,6 +474,11 @@ namespace iMatrixApp
 						SetupSymbiantConfig(dsConfig.Tables["SymbiantList"], dsConfig.Tables["Header"]);
 					}
 
+					// Save writes dsConfiguration1, whose lists only a Build fills, so they are
+					// filled here from the plan just opened.
+					SetupClusterList();
+					SetupSymbiantList();
+
 					// Keeps only the text after the last backslash for the title. Example:
 					// "C:\cfg\a.xml" has its last backslash at 6, so idx 7, length 12 - 1 - 6 = 5,
 					// giving "a.xml". With no backslash, idx is 0 and the whole path is kept.

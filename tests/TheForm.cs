@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -69,6 +70,38 @@ namespace iMatrixApp.Tests
 			int index = list.FindStringExact(inEntry);
 			Assert.True(index >= 0, inEntry + " is not in " + inList);
 			list.SelectedIndex = index;
+			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Runs a File menu handler as a user does: its file dialog is given inFile and accepted,
+		/// and each message box it shows is closed with its accept button.
+		/// </summary>
+		public static void Menu(string inHandler, string inFile)
+		{
+			Get<OpenFileDialog>("openFileDialog1").FileName = inFile;
+			Get<SaveFileDialog>("saveFileDialog1").FileName = inFile;
+			Timer clicker = new Timer();
+			clicker.Interval = 100;
+			clicker.Tick += delegate
+			{
+				foreach (Form dialog in new ArrayList(Application.OpenForms))
+				{
+					if (dialog.Modal && dialog.AcceptButton != null)
+					{
+						dialog.AcceptButton.PerformClick();
+					}
+				}
+			};
+			clicker.Start();
+			try
+			{
+				Call(inHandler, null, EventArgs.Empty);
+			}
+			finally
+			{
+				clicker.Stop();
+			}
 			Application.DoEvents();
 		}
 
