@@ -321,6 +321,8 @@ namespace iMatrixApp
 				recText.Y +=  _printFontReg.GetHeight(gPage) + _printFontReg.GetHeight(gPage) * .05f;
 			}
 
+			_pen.Dispose(); _BrushLight.Dispose(); _BrushDark.Dispose(); format.Dispose();
+			_printTitleFont.Dispose(); _printFontBold.Dispose(); _printFontCap.Dispose(); _printFontHdr.Dispose(); _printFontReg.Dispose();
 			// The report is always a single page; rows that run past the bottom are not carried
 			// onto a further page.
 			e.HasMorePages = false;
@@ -348,10 +350,10 @@ namespace iMatrixApp
 			ppd.Show();
 			this.SendToBack();
 		}
+		private readonly System.Drawing.Font stdFont = new Font("Tahoma",8,FontStyle.Bold);
+		private readonly System.Drawing.Font noFont = new Font("Tahoma",8,FontStyle.Regular);
 		private void SetDropDownColor(ref System.Windows.Forms.ComboBox inCbx)
 		{
-			System.Drawing.Font stdFont = new Font("Tahoma",8,FontStyle.Bold);
-			System.Drawing.Font noFont = new Font("Tahoma",8,FontStyle.Regular);
 			// Index 0 means nothing chosen, so it is shown grey and regular; any other choice is
 			// shown black and bold.
 			if (inCbx.SelectedIndex.Equals(0))

@@ -386,7 +386,8 @@ namespace iMatrixApp
 			}
 
 			// The selection moves to the item above the one removed, or stays at 0 for the first
-			// item. For example, clicking item 3 leaves item 2 selected.
+			// item, or is cleared when the list is left empty. For example, clicking item 3 leaves
+			// item 2 selected.
 			if (LstBxQkSkillSource.SelectedIndex.Equals(0))
 			{
 				targetItem = LstBxQkSkillSource.SelectedIndex;	
@@ -406,7 +407,7 @@ namespace iMatrixApp
 			RemoveClusterFromQuickConfigList((int)LstBxQkSkillSource.SelectedValue, ref
 				DsQkConfigClusterSource);
 
-			LstBxQkSkillSource.SelectedIndex = targetItem;
+			LstBxQkSkillSource.SelectedIndex = Math.Min(targetItem, LstBxQkSkillSource.Items.Count - 1);
 			LstBxQkSkillSource.TopIndex = topItemIndex;
 			// The other list scrolls to its top so its contents can be seen.
 			LstBxQkConfig.TopIndex = 0;
@@ -442,7 +443,7 @@ namespace iMatrixApp
 				DsQkConfigClusterSource);
 			RemoveClusterFromQuickConfigList(((int)LstBxQkConfig.SelectedValue), ref
 				DsQuickConfigClusterList);
-			LstBxQkConfig.SelectedIndex = targetItem;
+			LstBxQkConfig.SelectedIndex = Math.Min(targetItem, LstBxQkConfig.Items.Count - 1);
 			LstBxQkConfig.TopIndex = topItemIndex;
 			LstBxQkSkillSource.TopIndex = 0;
 		}

@@ -144,6 +144,12 @@ namespace iMatrixApp.Tests
 			TheForm.Get<Button>("BtnQkConfigReset").PerformClick();
 			Assert.Equal(0, selected.Items.Count);
 			Assert.Equal(27, source.Items.Count);
+
+			// The only cluster in the list moves back and leaves it empty.
+			ClickSkill("LstBxQkSkillSource", "Pistol");
+			ClickSkill("LstBxQkConfig", "Pistol");
+			Assert.Equal(0, selected.Items.Count);
+			Assert.Equal(27, source.Items.Count);
 		}
 
 		[Fact]
