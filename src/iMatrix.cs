@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Globalization;
 using iMatrixApp.DataSets;
@@ -387,7 +386,8 @@ namespace iMatrixApp
         }
         
         /// <summary>
-        /// Creates every control and suspends layout first; setup continues in the five Part calls.
+        /// Creates every control and suspends layout first; the five Initialize calls at its end set
+        /// up the rest.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1254,11 +1254,11 @@ namespace iMatrixApp
             // 
             this.DvRHandBright.RowFilter = "ImplantTypeID = 13 AND ClusterTypeID = 2";
             this.DvRHandBright.Sort = "LongName";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeImplantPanels();
+            this.InitializeSymbiantPanels();
+            this.InitializeQuickConfigAndRequirementsTabs();
+            this.InitializeAnalysisShopListAndResourcesTabs();
+            this.InitializeMenuAndForm();
         }
     }
 }

@@ -3,7 +3,7 @@ namespace iMatrixApp
 {
 	public partial class iMatrix: System.Windows.Forms.Form
 	{
-		private void InitializeComponentPart2() {
+		private void InitializeImplantPanels() {
 			this.DvRHandBright.Table = this.dsCluster1.Cluster;
 			this.DdlRHandFaded.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.DdlRHandFaded.DataSource = this.DvRHandFaded;

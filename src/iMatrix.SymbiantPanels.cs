@@ -1,32 +1,19 @@
 namespace iMatrixApp
 {
-    #region INCLUDES
-
     using System;
-
-    #region REGION
-
     using System.Drawing;
     using System.Windows.Forms;
-    using Microsoft.Win32;
-
-    #endregion
-
-    #endregion
 
     /// <summary>
     /// Summary description for iMatrix.
     /// </summary>
     public partial class iMatrix : System.Windows.Forms.Form {
-
-        #region INITIALIZE
-
-        #region initialize
         /// <summary>
+        /// The last location labels, switch buttons and implant panels, then the symbiant panels.
         /// Each Symb panel starts hidden at its Imp panel's location, and every symbiant list keeps
         /// the '- Empty -' row.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeSymbiantPanels()
         {
             // 
             // label10
@@ -947,10 +934,5 @@ namespace iMatrixApp
             this.LblLHandSymbQL.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.LblLHandSymbQL.Font = new System.Drawing.Font("Tahoma", 8F);
         }
-
-        #endregion
-
-        #endregion
-
     }
 }

@@ -4,15 +4,14 @@ namespace iMatrixApp
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using System.Globalization;
-    using System.Media;
 
     public partial class iMatrix : Form
     {
         /// <summary>
-        /// Each slot's symbiant view also admits the '- Empty -' row alongside its LocationID.
+        /// The last symbiant panels, then the Quick Config and Requirements tabs. Each slot's
+        /// symbiant view also admits the '- Empty -' row alongside its LocationID.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeQuickConfigAndRequirementsTabs()
         {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(iMatrix));
             this.LblLHandSymbQL.ForeColor = System.Drawing.Color.Yellow;

@@ -7,11 +7,11 @@ namespace iMatrixApp
 {
 	public partial class iMatrix : System.Windows.Forms.Form
 	{
-		#region InitializeComponentPart5
 		/// <summary>
-		/// Grid styles apply only where MappingName matches the bound table's name.
+		/// The Analysis, Shop List and Resources tabs. Grid styles apply only where MappingName
+		/// matches the bound table's name.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializeAnalysisShopListAndResourcesTabs()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(iMatrix));
 			this.DgGeneralSkills.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
@@ -923,6 +923,5 @@ namespace iMatrixApp
 			this.panel1.Controls.Add(this.label20);
 			this.panel1.Controls.Add(this.linkLabel2);
 		}
-		#endregion
 	}
 }

@@ -1,22 +1,17 @@
 using System;
-using System.IO;
-using System.IO.IsolatedStorage;
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using System.Globalization;
 
 namespace iMatrixApp
 {
     public partial class iMatrix : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Ends initialization and resumes suspended layouts, so it must run after all control
-        /// setup.
+        /// The Resources links, the data views, the menu and the form itself. Ends initialization
+        /// and resumes suspended layouts, so it must run after all control setup.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeMenuAndForm()
         {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(iMatrix));
 			this.panel1.Controls.Add(this.linkLabel7);
