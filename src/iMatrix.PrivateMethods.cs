@@ -169,7 +169,6 @@ namespace iMatrixApp
 			// Generates the printed report
 
 			Graphics gPage = e.Graphics;
-			Rectangle pageBounds = e.MarginBounds;
 			// From here on, every coordinate and every GetHeight(gPage) result is in inches. A pen
 			// width of 0 always draws one device pixel wide.
 			gPage.PageUnit = GraphicsUnit.Inch;
@@ -180,9 +179,7 @@ namespace iMatrixApp
 			// The left column starts at 1.0 and is 3.0 wide. The right column starts at 1.0 + 3.5
 			// = 4.5 and ends at 7.5, matching the 6.5 total width of the title bar.
 			const float iLeftMargin = 1.0f, iTopMargin = 0.5f, iRecWidth = 6.50f;
-			// MarginBounds is in hundredths of an inch, and the integer division truncates; for
-			// example, a height of 950 gives 9.
-			double _yPos = pageBounds.Height / 100, _CaptionLineY = 0.00;
+			double _CaptionLineY = 0.00;
 			RectangleF recText = new RectangleF();
 			StringFormat format = new StringFormat();
 			format.Trimming = StringTrimming.EllipsisCharacter;
@@ -213,7 +210,7 @@ namespace iMatrixApp
 			{	// we have cluster; add caption bar
 				gPage.FillRectangle(_BrushDark,recText.X,recText.Y,3.0f,_printFontHdr.GetHeight(gPage));
 				DrawPageString(gPage, "Implants (QL)", _printFontHdr , System.Drawing.Brushes.White, recText, new StringFormat());
-				gPage.DrawRectangle(_pen,recText.X,recText.Y,(float)(iRecWidth - 3.50f),_printFontHdr.GetHeight(gPage));
+				gPage.DrawRectangle(_pen,recText.X,recText.Y,iRecWidth - 3.50f,_printFontHdr.GetHeight(gPage));
 				recText.Y +=  _printFontHdr.GetHeight(gPage) + _printFontHdr.GetHeight(gPage) * .1f;
 				bOdd = true;
 				// Rows are sorted by implant name, so repeats are adjacent and the comparison
@@ -251,7 +248,7 @@ namespace iMatrixApp
 						recText.Y +=  _printFontHdr.GetHeight(gPage) + .05f;
 						gPage.FillRectangle(_BrushDark,recText.X,recText.Y,3.00f,_printFontHdr.GetHeight(gPage));
 						DrawPageString(gPage, shopRows["SlotType"].ToString() + " Clusters (Minimum QL)", _printFontHdr , System.Drawing.Brushes.White, recText, new StringFormat ());
-						gPage.DrawRectangle(_pen,recText.X,recText.Y,(float)3.00,_printFontHdr.GetHeight(gPage));
+						gPage.DrawRectangle(_pen,recText.X,recText.Y,3.00f,_printFontHdr.GetHeight(gPage));
 						recText.Y +=  _printFontHdr.GetHeight(gPage) + _printFontHdr.GetHeight(gPage) * .1f;
 						gPage.FillRectangle(_BrushLight,recText.X,recText.Y,3.00f,_printTitleFont.GetHeight(gPage) + .001f);
 						// The first row under each group header is always shaded, so striping
@@ -281,7 +278,7 @@ namespace iMatrixApp
 				recText.Y +=  _printFontHdr.GetHeight(gPage) + .05f;
 				gPage.FillRectangle(_BrushDark,recText.X,recText.Y,3.0f,_printFontHdr.GetHeight(gPage));
 				DrawPageString(gPage, "Symbiants (QL)", _printFontHdr , System.Drawing.Brushes.White, recText, new StringFormat());
-				gPage.DrawRectangle(_pen,recText.X,recText.Y,(float)(iRecWidth - 3.50f),_printFontHdr.GetHeight(gPage));
+				gPage.DrawRectangle(_pen,recText.X,recText.Y,iRecWidth - 3.50f,_printFontHdr.GetHeight(gPage));
 				recText.Y +=  _printFontHdr.GetHeight(gPage) + _printFontHdr.GetHeight(gPage) * .1f;
 				bOdd = true;
 				foreach	(DataRow shopRows in DvSymbList.Table.Rows)
@@ -303,7 +300,7 @@ namespace iMatrixApp
 			recText.Y = (float)_CaptionLineY;
 			gPage.FillRectangle(_BrushDark , recText.X, recText.Y , 3.00f, _printFontHdr.GetHeight(gPage) + .001f);
 			DrawPageString(gPage, "Effects & Skill Bonuses (Amount)", _printFontHdr , System.Drawing.Brushes.White , recText , new StringFormat());
-			gPage.DrawRectangle(_pen,recText.X,recText.Y,(float)(iRecWidth - 3.50f),_printFontHdr.GetHeight(gPage));
+			gPage.DrawRectangle(_pen,recText.X,recText.Y,iRecWidth - 3.50f,_printFontHdr.GetHeight(gPage));
 			recText.Y +=  _printFontHdr.GetHeight(gPage) + _printFontHdr.GetHeight(gPage) * .1f;
 			bOdd = true;
 			foreach	(DataRow shopRows in DvAllEffectList.Table.Select("Name <> '- Empty -'","Name"))
