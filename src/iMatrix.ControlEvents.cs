@@ -44,7 +44,7 @@ namespace iMatrixApp
 		/// Created once, when the class is first used, so the splash can be shown before the main
 		/// form loads.
 		/// </summary>
-		private static SplashScreen mySS = new SplashScreen();
+		private static SplashScreen splashScreen = new SplashScreen();
 
 
 		private void DdlSymbProf_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -441,7 +441,7 @@ namespace iMatrixApp
 			// the item is removed.
 			AddClusterToQuickConfigList(LstBxQkConfig.Text, (int)LstBxQkConfig.SelectedValue, ref 
 				DsQkConfigClusterSource);
-			RemoveClusterFromQuickConfigList(((int)LstBxQkConfig.SelectedValue), ref
+			RemoveClusterFromQuickConfigList((int)LstBxQkConfig.SelectedValue, ref
 				DsQuickConfigClusterList);
 			LstBxQkConfig.SelectedIndex = Math.Min(targetItem, LstBxQkConfig.Items.Count - 1);
 			LstBxQkConfig.TopIndex = topItemIndex;

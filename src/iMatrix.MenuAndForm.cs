@@ -513,7 +513,7 @@ namespace iMatrixApp
 			this.PnlEyeSymb.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.DvEyeSymb)).EndInit();
 			this.TabQuickConfig.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.DvQkConfgClusterSource)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.DvQkConfigClusterSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.DsQkConfigClusterSource)).EndInit();
 			this.panel5.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.DvQuickConfigClusterList)).EndInit();

@@ -284,7 +284,7 @@ namespace iMatrixApp
             this.TabQuickConfig.Text = "Quick Config";
             this.LstBxQkSkillSource.BackColor = System.Drawing.Color.Gainsboro;
             this.LstBxQkSkillSource.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.LstBxQkSkillSource.DataSource = this.DvQkConfgClusterSource;
+            this.LstBxQkSkillSource.DataSource = this.DvQkConfigClusterSource;
             this.LstBxQkSkillSource.DisplayMember = "LongName";
             this.LstBxQkSkillSource.ForeColor = System.Drawing.Color.MidnightBlue;
             this.LstBxQkSkillSource.Location = new System.Drawing.Point(158, 99);
@@ -293,9 +293,9 @@ namespace iMatrixApp
             this.LstBxQkSkillSource.TabIndex = 7;
             this.LstBxQkSkillSource.ValueMember = "ClusterId";
             this.LstBxQkSkillSource.MouseUp += new System.Windows.Forms.MouseEventHandler(this.LstBxQkSkillSource_MouseUp);
-            this.DvQkConfgClusterSource.RowFilter = "LongName <> \'- Empty -\'";
-            this.DvQkConfgClusterSource.Sort = "LongName";
-            this.DvQkConfgClusterSource.Table = this.DsQkConfigClusterSource.Cluster;
+            this.DvQkConfigClusterSource.RowFilter = "LongName <> \'- Empty -\'";
+            this.DvQkConfigClusterSource.Sort = "LongName";
+            this.DvQkConfigClusterSource.Table = this.DsQkConfigClusterSource.Cluster;
             this.DsQkConfigClusterSource.DataSetName = "DsQuickList";
             this.DsQkConfigClusterSource.Locale = new System.Globalization.CultureInfo("en-US");
             this.panel5.BackColor = System.Drawing.Color.LightSteelBlue;

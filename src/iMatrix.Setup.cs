@@ -21,62 +21,62 @@ namespace iMatrixApp
 		}
         private void InitializeApplication()
         {
-            // mySS is set to null at the end of this method, so it can run only once; a second
-            // call would throw on this line.
-            mySS.Show();
+            // splashScreen is set to null at the end of this method, so it can run only once; a
+            // second call would throw on this line.
+            splashScreen.Show();
             _appVerNumber = "2.1.6";
             // set data broker utility property for data location
             DataBroker.DbDataDirectory = Directory.GetCurrentDirectory();
-            mySS.lblStatus.Text = "[" + _appVerNumber +"] Initializing Nanobot Interface...";
+            splashScreen.lblStatus.Text = "[" + _appVerNumber +"] Initializing Nanobot Interface...";
             // Refresh asks for a repaint and DoEvents handles it: the Sleep calls keep the UI
             // thread busy and nothing pumps the splash's messages yet, so the label would not
             // paint otherwise.
-            mySS.Refresh();            
+            splashScreen.Refresh();            
             Application.DoEvents();
             System.Threading.Thread.Sleep(200);
-            mySS.progressBar1.Value = 10;
+            splashScreen.progressBar1.Value = 10;
             System.Threading.Thread.Sleep(200);
             // Must run before SetEmptyClusterVal, which edits the rows loaded into dsCluster1
             // here.
             ResetClusters();
-            mySS.progressBar1.Value = 20;
+            splashScreen.progressBar1.Value = 20;
             System.Threading.Thread.Sleep(200);
             SetEmptyClusterVal();
-            mySS.progressBar1.Value = 30;
+            splashScreen.progressBar1.Value = 30;
             System.Threading.Thread.Sleep(200);
             SetupImplantTypeList();
-            mySS.progressBar1.Value = 40;
+            splashScreen.progressBar1.Value = 40;
             System.Threading.Thread.Sleep(200);
             SetupQLValues();
-            mySS.progressBar1.Value = 50;
+            splashScreen.progressBar1.Value = 50;
             System.Threading.Thread.Sleep(200);
             SetupEffectTypes();
-            mySS.lblStatus.Text = "[" + _appVerNumber + "] Extrapolating Notum-Infused Biochambers...";
-            mySS.Refresh();
+            splashScreen.lblStatus.Text = "[" + _appVerNumber + "] Extrapolating Notum-Infused Biochambers...";
+            splashScreen.Refresh();
             Application.DoEvents();
             System.Threading.Thread.Sleep(200);
             SetupImplantMatrix();
-            mySS.progressBar1.Value = 60;
+            splashScreen.progressBar1.Value = 60;
             System.Threading.Thread.Sleep(200);
             SetupSymbiantMasterData();
-            mySS.progressBar1.Value = 70;
+            splashScreen.progressBar1.Value = 70;
             System.Threading.Thread.Sleep(600);
-            mySS.lblStatus.Text = "[" + _appVerNumber + "] Activating Meta-Cloning Sequenced Algorithm...";
-            mySS.Refresh();
+            splashScreen.lblStatus.Text = "[" + _appVerNumber + "] Activating Meta-Cloning Sequenced Algorithm...";
+            splashScreen.Refresh();
             Application.DoEvents();
             System.Threading.Thread.Sleep(200);
-            mySS.progressBar1.Value = 80;
+            splashScreen.progressBar1.Value = 80;
             System.Threading.Thread.Sleep(200);
-            mySS.progressBar1.Value = 90;
+            splashScreen.progressBar1.Value = 90;
             System.Threading.Thread.Sleep(400);
             _myFileName = "Untitled";
             this.Text = "iMatrix [" + _appVerNumber + "] " + _myFileName;
             SetupToolTips();
-            mySS.progressBar1.Value = 100;
+            splashScreen.progressBar1.Value = 100;
             System.Threading.Thread.Sleep(600);
             this.Activate();
-            mySS.Hide();
-            mySS = null;            
+            splashScreen.Hide();
+            splashScreen = null;            
         }	
         private void SetupToolTips()
         {

@@ -200,7 +200,7 @@ namespace iMatrixApp
         private System.Data.DataView DvEyeSymb;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.TabPage TabQuickConfig;
-        private System.Data.DataView DvQkConfgClusterSource;
+        private System.Data.DataView DvQkConfigClusterSource;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Label label41;
         private System.Windows.Forms.Label label43;
@@ -612,7 +612,7 @@ namespace iMatrixApp
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.TabQuickConfig = new System.Windows.Forms.TabPage();
             this.LstBxQkSkillSource = new System.Windows.Forms.ListBox();
-            this.DvQkConfgClusterSource = new System.Data.DataView();
+            this.DvQkConfigClusterSource = new System.Data.DataView();
             this.DsQkConfigClusterSource = new iMatrixApp.DataSets.DsClusterQuickList();
             this.panel5 = new System.Windows.Forms.Panel();
             this.label41 = new System.Windows.Forms.Label();
@@ -861,7 +861,7 @@ namespace iMatrixApp
             this.PnlEyeSymb.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DvEyeSymb)).BeginInit();
             this.TabQuickConfig.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.DvQkConfgClusterSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DvQkConfigClusterSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DsQkConfigClusterSource)).BeginInit();
             this.panel5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DvQuickConfigClusterList)).BeginInit();
